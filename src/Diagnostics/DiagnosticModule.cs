@@ -1,0 +1,11 @@
+namespace Entity
+{
+  public  class DiagnosticModule
+    {
+        public string Token
+        {
+            set;
+            get;
+        }
+    }
+}

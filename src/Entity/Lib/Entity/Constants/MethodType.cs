@@ -1,0 +1,8 @@
+namespace Entity
+{
+    public enum MethodType
+    {
+        WMI,
+        WIN,
+    }
+}

@@ -1,0 +1,7 @@
+using System;
+
+namespace Entity.Attribute
+{
+    public class UACMethodAttribute : System.Attribute
+    {}
+}
