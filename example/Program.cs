@@ -20,13 +20,14 @@ class Program
             wed = ParseDate(args, 0),
             msdfDate = ParseDate(args, 1)
         };
+        double daysLeft = warranty.daysLeft;
 
         var alert = new Alert
         {
             Id = Guid.NewGuid().ToString(),
             Type = AlertType.NON_CRITICAL,
             Title = "Warranty",
-            Description = "Days left on the warranty: " + warranty.daysLeft,
+            Description = "Days left on the warranty: " + daysLeft,
             Menu = MenuType.SUPPORT,
             Category = AlertCategoryType.WARRANTY,
             Module = ModuleType.WARRANTY,
@@ -42,6 +43,6 @@ class Program
         Console.WriteLine("  Category:    " + alert.Category);
         Console.WriteLine("  Module:      " + alert.Module);
         Console.WriteLine("  Img:         " + alert.Img);
-        Console.WriteLine("Days left: " + warranty.daysLeft);
+        Console.WriteLine("Days left: " + daysLeft);
     }
 }
