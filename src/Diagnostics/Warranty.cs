@@ -154,8 +154,7 @@ namespace Entity
 
                 if (date != null)
                 {
-                    TimeSpan resultado = date.Value.Subtract(DateTime.Now);
-                    return resultado.Days;
+                    return date.Value.Subtract(DateTime.Now).Days;
                 }
                 else
                 {
